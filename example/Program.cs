@@ -7,7 +7,7 @@ namespace PresentIt
   {
     static void Main(string[] args)
     {
-      var badges = new PrepareAlphaNumBadge();
+      PrepareAlphaNumBadge badges = new PrepareAlphaNumBadge();
       foreach (string arg in args)
       {
         int n;
