@@ -14,11 +14,15 @@ namespace PresentIt
     {
       Bitmap image = new Bitmap(24, 24);
       Graphics graph = Graphics.FromImage(image);
-      // The circle spans the whole bitmap, so the corners stay transparent.
-      graph.FillEllipse(new SolidBrush(color), 0, 0, 24, 24);
-      graph.DrawString(c.ToString(), new Font("Tahoma", 12, FontStyle.Bold),
-        Brushes.White, new Point(5, 2));
       graph.SmoothingMode = SmoothingMode.AntiAlias;
+      SolidBrush brush = new SolidBrush(color);
+      Font font = new Font("Tahoma", 12, FontStyle.Bold);
+      // The circle spans the whole bitmap, so the corners stay transparent.
+      graph.FillEllipse(brush, 0, 0, 24, 24);
+      graph.DrawString(c.ToString(), font,
+        Brushes.White, new Point(5, 2));
+      font.Dispose();
+      brush.Dispose();
       graph.Dispose();
       return image;
     }
@@ -27,8 +31,9 @@ namespace PresentIt
     {
       Bitmap image = new Bitmap(24, 24);
       Graphics graph = Graphics.FromImage(image);
-      graph.FillEllipse(new SolidBrush(color), 0, 0, 24, 24);
       graph.SmoothingMode = SmoothingMode.AntiAlias;
+      SolidBrush brush = new SolidBrush(color);
+      graph.FillEllipse(brush, 0, 0, 24, 24);
       // Any value above 9, including three-digit numbers, starts at x 1 instead of 5 so the wider
       // text stays centred in the 24-pixel circle. Zero and negative values use the single-digit
       // position.
@@ -42,6 +47,7 @@ namespace PresentIt
         graph.DrawString(Convert.ToString(n), new Font("Tahoma", 12, FontStyle.Bold),
           Brushes.White, new Point(5, 2));
       }
+      brush.Dispose();
       graph.Dispose();
       return image;
     }
